@@ -96,6 +96,13 @@ namespace AldaDex
         public virtual extern object SetCookie([ComAliasName("stdole.OLE_HANDLE")] int WindowHandle);
         [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x7d4c), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void ECATTReplay();
+        /// <summary>
+        /// The events of _DsapfewseEvents, raised by the COM object through its connection point.
+        /// </summary>
+        public virtual extern event _DsapfewseEvents_CreateSessionEventHandler CreateSession;
+        public virtual extern event _DsapfewseEvents_DestroySessionEventHandler DestroySession;
+        public virtual extern event _DsapfewseEvents_IgnoreSessionEventHandler IgnoreSession;
+        public virtual extern event _DsapfewseEvents_ErrorEventHandler Error;
     }
 
     /// <summary>

@@ -76,5 +76,21 @@ namespace AldaDex
         public virtual extern void UnlockSessionUI();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x803c)]
         public virtual extern void EnableJawsEvents();
+        /// <summary>
+        /// The events of ISapSessionEvents, raised by the COM object through its connection point.
+        /// </summary>
+        public virtual extern event ISapSessionEvents_ChangeEventHandler Change;
+        public virtual extern event ISapSessionEvents_StartRequestEventHandler StartRequest;
+        public virtual extern event ISapSessionEvents_EndRequestEventHandler EndRequest;
+        public virtual extern event ISapSessionEvents_DestroyEventHandler Destroy;
+        public virtual extern event ISapSessionEvents_ErrorEventHandler Error;
+        public virtual extern event ISapSessionEvents_HitEventHandler Hit;
+        public virtual extern event ISapSessionEvents_ContextMenuEventHandler ContextMenu;
+        public virtual extern event ISapSessionEvents_AutomationFCodeEventHandler AutomationFCode;
+        public virtual extern event ISapSessionEvents_ActivatedEventHandler Activated;
+        public virtual extern event ISapSessionEvents_FocusChangedEventHandler FocusChanged;
+        public virtual extern event ISapSessionEvents_HistoryOpenedEventHandler HistoryOpened;
+        public virtual extern event ISapSessionEvents_ProgressIndicatorEventHandler ProgressIndicator;
+        public virtual extern event ISapSessionEvents_AbapScriptingEventEventHandler AbapScriptingEvent;
     }
 }
