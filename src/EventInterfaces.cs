@@ -3,7 +3,8 @@
  * _DsapfewseEvents and the session's ISapSessionEvents. Each source method becomes one .NET event,
  * typed by the delegate declared beside the source interface, so a caller subscribes with an
  * ordinary handler on GuiApplication or GuiSession. The classes list these interfaces and declare
- * the same events as extern members.
+ * the same events as extern members. ComEventInterface names the source interface and the provider
+ * that the runtime creates to bind a subscription to the COM object's connection point.
  */
 namespace AldaDex
 {
@@ -13,7 +14,7 @@ namespace AldaDex
     /// The application's events: a session created or destroyed, a session window ignored, and an
     /// error with its id and four descriptions.
     /// </summary>
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComEventInterface(typeof(_DsapfewseEvents), typeof(_DsapfewseEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _DsapfewseEvents_Event
     {
         event _DsapfewseEvents_CreateSessionEventHandler CreateSession;
@@ -25,7 +26,7 @@ namespace AldaDex
     /// <summary>
     /// The session's events, one for each method of ISapSessionEvents, in the same order.
     /// </summary>
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComEventInterface(typeof(ISapSessionEvents), typeof(ISapSessionEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface ISapSessionEvents_Event
     {
         event ISapSessionEvents_ChangeEventHandler Change;
