@@ -25,9 +25,8 @@ namespace ScriptingEngine
     /// </summary>
     internal sealed class Component : IInterceptor
     {
-        // DispIds the library's enum does not name: the standard ones and the utilities'.
+        // The standard DispIds of a collection's default member and enumerator, which the library's enum does not name.
         private const int DispIdValue = 0, DispIdNewEnum = -4;
-        private const int ShowMessageBox = 34200, OpenFile = 34201, CloseFile = 34202, Write = 34203, WriteLine = 34204;
 
         private readonly Engine engine;
         private readonly List<object> items;
@@ -146,29 +145,26 @@ namespace ScriptingEngine
                     engine.Raise(Proxy, (int)GuiEventType.SapSessionStartRequestEvent, Proxy);
                     engine.Raise(Proxy, (int)GuiEventType.SapSessionEndRequestEvent, Proxy);
                     return null;
-                case ShowMessageBox:
+                case (int)GuiMagicDispIDs.GuiDispIDUtilMsgBox:
                     return (int)FirstButton((GuiMessageBoxOption)(int)args[3]);
-                case OpenFile:
+                case (int)GuiMagicDispIDs.GuiDispIDUtilOpenFile:
                     return engine.OpenFile((string)args[0]);
-                case Write:
+                case (int)GuiMagicDispIDs.GuiDispIDUtilWriteFile:
                     engine.Writer((int)args[0]).Write((string)args[1]);
                     return null;
-                case WriteLine:
+                case (int)GuiMagicDispIDs.GuiDispIDUtilWriteLnFile:
                     engine.Writer((int)args[0]).WriteLine((string)args[1]);
                     return null;
-                case CloseFile:
+                case (int)GuiMagicDispIDs.GuiDispIDUtilCloseFile:
                     engine.CloseFile((int)args[0]);
                     return null;
             }
-            if (member.StartsWith("Set") && args.Length > 0)
-            {
-                values[Key(member.Substring(3), args.Take(args.Length - 1))] = args[args.Length - 1];
-                return null;
-            }
             Type type = method.ReturnType;
-            if (member.StartsWith("Get") && values.TryGetValue(Key(member.Substring(3), args), out object value))
+            if (member.StartsWith("Set") && args.Length > 0)
+                values[Key(member.Substring(3), args.Take(args.Length - 1))] = args[args.Length - 1];
+            else if (member.StartsWith("Get") && values.TryGetValue(Key(member.Substring(3), args), out object value))
                 return Convert.ChangeType(value, type);
-            if (type.IsInterface && type != typeof(GuiCollection) && type != typeof(GuiComponentCollection) && method.GetParameters().All(p => p.Name != "Id"))
+            else if (type.IsInterface && type != typeof(GuiCollection) && type != typeof(GuiComponentCollection) && method.GetParameters().All(p => p.Name != "Id"))
             {
                 string childId = $"{Id}/{member}({string.Join(",", args)})";
                 return (engine.Components.TryGetValue(childId, out var child) ? child : engine.Add(childId, type)).Proxy;

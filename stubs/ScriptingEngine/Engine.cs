@@ -97,7 +97,7 @@ namespace ScriptingEngine
             var session = Add($"{connectionId}/ses[{number}]", typeof(GuiSession));
             foreach (var (id, kind) in screen)
                 Add(session.Id + "/" + id, kind);
-            Raise(Application, 2002, session.Proxy);
+            Raise(Application, (int)GuiEventType.SapApplicationCreateSessionEvent, session.Proxy);
         }
 
         internal object Find(string id, bool raise)

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Linq.Expressions;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
@@ -49,32 +48,11 @@ namespace AldaDex.Tests
             public void EnumConnections(out IEnumConnections ppEnum) => throw new NotImplementedException();
         }
 
-        /// <summary>A stand-in for an interface-typed argument.</summary>
-        public class Argument : DispatchProxy
-        {
-            protected override object Invoke(MethodInfo targetMethod, object[] args) => null;
-        }
-
         static object Provider(Type eventInterface, ConnectionPointServer server)
         {
             var binding = eventInterface.GetCustomAttribute<ComEventInterfaceAttribute>();
             return Activator.CreateInstance(binding.EventProvider, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { server }, null);
         }
-
-        /// <summary>A handler of the event's delegate type that records the arguments it gets.</summary>
-        static Delegate Recorder(EventInfo ev, List<object[]> received)
-        {
-            var parameters = ev.EventHandlerType.GetMethod("Invoke").GetParameters().Select(p => Expression.Parameter(p.ParameterType, p.Name)).ToList();
-            var args = Expression.NewArrayInit(typeof(object), parameters.Select(p => Expression.Convert(p, typeof(object))));
-            var body = Expression.Call(Expression.Constant(received), typeof(List<object[]>).GetMethod("Add"), args);
-            return Expression.Lambda(ev.EventHandlerType, body, parameters).Compile();
-        }
-
-        static object Sample(Type type, int position) =>
-            type == typeof(int) ? 40 + position :
-            type == typeof(string) ? "text" + position :
-            type.IsInterface ? DispatchProxy.Create(type, typeof(Argument)) :
-            new object[] { "command", position };
 
         [Theory]
         [InlineData(typeof(_DsapfewseEvents_Event), typeof(_DsapfewseEvents))]
@@ -88,9 +66,9 @@ namespace AldaDex.Tests
             {
                 var ev = eventInterface.GetEvent(method.Name);
                 var received = new List<object[]>();
-                var handler = Recorder(ev, received);
+                var handler = Handlers.Recorder(ev, received.Add);
                 ev.AddEventHandler(provider, handler);
-                var args = method.GetParameters().Select(p => Sample(p.ParameterType, p.Position)).ToArray();
+                var args = method.GetParameters().Select(p => Handlers.Sample(p.ParameterType, p.Position)).ToArray();
                 server.Fire(method.GetCustomAttribute<DispIdAttribute>().Value, args);
                 Assert.Equal(args, Assert.Single(received));
                 ev.RemoveEventHandler(provider, handler);
@@ -109,7 +87,7 @@ namespace AldaDex.Tests
             events.StartRequest += toRemove;
             events.StartRequest += kept.Add;
             events.StartRequest -= toRemove;
-            var session = (GuiSession)DispatchProxy.Create(typeof(GuiSession), typeof(Argument));
+            var session = (GuiSession)Handlers.Sample(typeof(GuiSession), 0);
             server.Fire(514, session);
             Assert.Empty(removed);
             Assert.Equal(new[] { session }, kept);
