@@ -12,7 +12,6 @@ namespace ScriptingEngine
     using System.Collections.Generic;
     using System.IO;
     using System.Linq;
-    using System.Reflection;
     using System.Runtime.InteropServices;
     using AldaDex;
     using Castle.DynamicProxy;
