@@ -1,8 +1,8 @@
 /*
  * A plain stand-in for the desktop client's scripting server, not that server. Each object the
- * stand-in hands out (the application, a connection, a session, a component, a collection or an
- * enumerator) is a Castle interface proxy whose calls this interceptor answers, as a dispatch
- * server does, by the DispId of the called member: the searches, DumpState, the session's
+ * stand-in hands out (the application, a connection, a session, a component or a collection; the
+ * enumerator is the plain class in Enumeration.cs) is a Castle interface proxy whose calls this
+ * interceptor answers, as a dispatch server does, by the DispId of the called member: the searches, DumpState, the session's
  * requests, the application's connections, the collections and the file utilities do their work;
  * a Set… call stores its last argument and the matching Get… reads it back; a member that returns
  * a component answers a child of its declared type; anything else answers its type's default.
