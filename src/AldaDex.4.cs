@@ -29,21 +29,19 @@ namespace AldaDex
     public interface ISapChartTarget {
         /// <summary>
         /// The runtime supplies the bodies of these members (InternalCall, Runtime) and forwards
-        /// each call to the COM object. PreserveSig keeps the declared return as the native return,
-        /// so the runtime does not rewrite the signature around an HRESULT.
+        /// each call to the COM object. Each native member returns an HRESULT, which the runtime
+        /// turns into an exception on failure, and the declared return is its hidden out-parameter.
         /// </summary>
         [DispId(32024)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig()]
         void SetFocus();
         
         /// <summary>
         /// InnerObject is marshaled as a VARIANT and marked optional, so a caller may leave it out.
-        /// The bool result is the native return value, passed back unchanged.
+        /// The bool result comes back through the hidden out-parameter, not as the native return.
         /// </summary>
         [DispId(32039)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig()]
         bool Visualize(bool On, [MarshalAs(UnmanagedType.Struct)] [Optional()] object InnerObject);
         
         /// <summary>
@@ -52,13 +50,11 @@ namespace AldaDex
         /// </summary>
         [DispId(31194)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig()]
         [return: MarshalAs(UnmanagedType.Interface)]
         GuiCollection DumpState([MarshalAs(UnmanagedType.BStr)] string InnerObject);
         
         [DispId(32068)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig()]
         void ShowContextMenu();
         
         /// <summary>
@@ -67,7 +63,6 @@ namespace AldaDex
         /// </summary>
         [DispId(32029)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig()]
         [return: MarshalAs(UnmanagedType.Interface)]
         GuiComponent FindById([MarshalAs(UnmanagedType.BStr)] string Id, [MarshalAs(UnmanagedType.Struct)] [Optional()] object Raise);
         
@@ -77,13 +72,11 @@ namespace AldaDex
         /// </summary>
         [DispId(32026)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig()]
         [return: MarshalAs(UnmanagedType.Interface)]
         GuiComponent FindByName([MarshalAs(UnmanagedType.BStr)] string Name, [MarshalAs(UnmanagedType.BStr)] string Type);
         
         [DispId(32034)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig()]
         [return: MarshalAs(UnmanagedType.Interface)]
         GuiComponent FindByNameEx([MarshalAs(UnmanagedType.BStr)] string Name, int Type);
         
@@ -93,13 +86,11 @@ namespace AldaDex
         /// </summary>
         [DispId(32035)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig()]
         [return: MarshalAs(UnmanagedType.Interface)]
         GuiComponentCollection FindAllByName([MarshalAs(UnmanagedType.BStr)] string Name, [MarshalAs(UnmanagedType.BStr)] string Type);
         
         [DispId(32036)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig()]
         [return: MarshalAs(UnmanagedType.Interface)]
         GuiComponentCollection FindAllByNameEx([MarshalAs(UnmanagedType.BStr)] string Name, int Type);
         
@@ -109,17 +100,14 @@ namespace AldaDex
         /// </summary>
         [DispId(34100)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig()]
         void SelectContextMenuItem([MarshalAs(UnmanagedType.BStr)] string FunctionCode);
         
         [DispId(34101)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig()]
         void SelectContextMenuItemByText([MarshalAs(UnmanagedType.BStr)] string Text);
         
         [DispId(34102)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig()]
         void SelectContextMenuItemByPosition([MarshalAs(UnmanagedType.BStr)] string PositionDesc);
     }
     
@@ -135,23 +123,19 @@ namespace AldaDex
     public interface ISapCheckBoxTarget {
         [DispId(32024)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig()]
         void SetFocus();
         
         [DispId(32039)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig()]
         bool Visualize(bool On, [MarshalAs(UnmanagedType.Struct)] [Optional()] object InnerObject);
         
         [DispId(31194)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig()]
         [return: MarshalAs(UnmanagedType.Interface)]
         GuiCollection DumpState([MarshalAs(UnmanagedType.BStr)] string InnerObject);
         
         [DispId(32068)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig()]
         void ShowContextMenu();
         
         /// <summary>
@@ -160,13 +144,11 @@ namespace AldaDex
         /// </summary>
         [DispId(32103)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig()]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetListProperty([MarshalAs(UnmanagedType.BStr)] string Property);
         
         [DispId(32104)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig()]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetListPropertyNonRec([MarshalAs(UnmanagedType.BStr)] string Property);
     }
@@ -235,13 +217,11 @@ namespace AldaDex
         /// </summary>
         [DispId(0)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig()]
         [return: MarshalAs(UnmanagedType.Interface)]
         GuiComponent Item([MarshalAs(UnmanagedType.Struct)] object Index);
         
         [DispId(33102)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig()]
         [return: MarshalAs(UnmanagedType.Interface)]
         GuiComponent ElementAt(int Index);
     }
@@ -258,23 +238,19 @@ namespace AldaDex
     public interface ISapColorSelectorTarget {
         [DispId(32024)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig()]
         void SetFocus();
         
         [DispId(32039)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig()]
         bool Visualize(bool On, [MarshalAs(UnmanagedType.Struct)] [Optional()] object InnerObject);
         
         [DispId(31194)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig()]
         [return: MarshalAs(UnmanagedType.Interface)]
         GuiCollection DumpState([MarshalAs(UnmanagedType.BStr)] string InnerObject);
         
         [DispId(32068)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig()]
         void ShowContextMenu();
         
         /// <summary>
@@ -283,47 +259,39 @@ namespace AldaDex
         /// </summary>
         [DispId(32029)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig()]
         [return: MarshalAs(UnmanagedType.Interface)]
         GuiComponent FindById([MarshalAs(UnmanagedType.BStr)] string Id, [MarshalAs(UnmanagedType.Struct)] [Optional()] object Raise);
         
         [DispId(32026)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig()]
         [return: MarshalAs(UnmanagedType.Interface)]
         GuiComponent FindByName([MarshalAs(UnmanagedType.BStr)] string Name, [MarshalAs(UnmanagedType.BStr)] string Type);
         
         [DispId(32034)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig()]
         [return: MarshalAs(UnmanagedType.Interface)]
         GuiComponent FindByNameEx([MarshalAs(UnmanagedType.BStr)] string Name, int Type);
         
         [DispId(32035)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig()]
         [return: MarshalAs(UnmanagedType.Interface)]
         GuiComponentCollection FindAllByName([MarshalAs(UnmanagedType.BStr)] string Name, [MarshalAs(UnmanagedType.BStr)] string Type);
         
         [DispId(32036)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig()]
         [return: MarshalAs(UnmanagedType.Interface)]
         GuiComponentCollection FindAllByNameEx([MarshalAs(UnmanagedType.BStr)] string Name, int Type);
         
         [DispId(34100)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig()]
         void SelectContextMenuItem([MarshalAs(UnmanagedType.BStr)] string FunctionCode);
         
         [DispId(34101)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig()]
         void SelectContextMenuItemByText([MarshalAs(UnmanagedType.BStr)] string Text);
         
         [DispId(34102)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig()]
         void SelectContextMenuItemByPosition([MarshalAs(UnmanagedType.BStr)] string PositionDesc);
         
         /// <summary>
@@ -332,7 +300,6 @@ namespace AldaDex
         /// </summary>
         [DispId(1)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig()]
         void ChangeSelection(int i);
     }
 }

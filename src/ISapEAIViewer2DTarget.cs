@@ -30,13 +30,11 @@ namespace AldaDex
         /// </summary>
         [DispId(32024)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig]
         void SetFocus();
         /// <summary>
         /// Visualize takes the on/off flag plus an optional VARIANT naming an inner object. C#
         /// callers may leave it out, and the bool returned is the control's answer.
         /// </summary>
-        [PreserveSig]
         [DispId(32039)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         bool Visualize(bool On, [Optional, MarshalAs(UnmanagedType.Struct)] object InnerObject);
@@ -46,7 +44,6 @@ namespace AldaDex
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(31194)]
-        [PreserveSig]
         [return: MarshalAs(UnmanagedType.Interface)]
         GuiCollection DumpState([MarshalAs(UnmanagedType.BStr)] string InnerObject);
         /// <summary>
@@ -54,7 +51,6 @@ namespace AldaDex
         /// from the call itself.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig]
         [DispId(32068)]
         void ShowContextMenu();
         /// <summary>
@@ -63,21 +59,18 @@ namespace AldaDex
         /// </summary>
         [DispId(32029)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig]
         [return: MarshalAs(UnmanagedType.Interface)]
         GuiComponent FindById([MarshalAs(UnmanagedType.BStr)] string Id, [Optional, MarshalAs(UnmanagedType.Struct)] object Raise);
         /// <summary>
         /// FindByName identifies the target by a name plus a type given as text.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(32026)]
         GuiComponent FindByName([MarshalAs(UnmanagedType.BStr)] string Name, [MarshalAs(UnmanagedType.BStr)] string Type);
         /// <summary>
         /// FindByNameEx runs the same lookup as FindByName but takes the type as an int.
         /// </summary>
-        [PreserveSig]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(32034)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -89,10 +82,8 @@ namespace AldaDex
         [DispId(32035)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig]
         GuiComponentCollection FindAllByName([MarshalAs(UnmanagedType.BStr)] string Name, [MarshalAs(UnmanagedType.BStr)] string Type);
         [return: MarshalAs(UnmanagedType.Interface)]
-        [PreserveSig]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(32036)]
         GuiComponentCollection FindAllByNameEx([MarshalAs(UnmanagedType.BStr)] string Name, int Type);
@@ -102,13 +93,10 @@ namespace AldaDex
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(34100)]
-        [PreserveSig]
         void SelectContextMenuItem([MarshalAs(UnmanagedType.BStr)] string FunctionCode);
         [DispId(34101)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig]
         void SelectContextMenuItemByText([MarshalAs(UnmanagedType.BStr)] string Text);
-        [PreserveSig]
         [DispId(34102)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void SelectContextMenuItemByPosition([MarshalAs(UnmanagedType.BStr)] string PositionDesc);
@@ -118,7 +106,6 @@ namespace AldaDex
         /// </summary>
         [DispId(14)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig]
         void annotationTextRequest([MarshalAs(UnmanagedType.BStr)] string strText);
     }
 }

@@ -24,7 +24,6 @@ namespace AldaDex
         /// <summary>
         /// SetFocus uses DispId 32024, the same id as on every other target interface here.
         /// </summary>
-        [PreserveSig]
         [DispId(32024)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void SetFocus();
@@ -34,27 +33,23 @@ namespace AldaDex
         /// </summary>
         [DispId(32039)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig]
         bool Visualize(bool On, [MarshalAs(UnmanagedType.Struct), Optional] object InnerObject);
         /// <summary>
         /// The returned GuiCollection is an interface pointer wrapped for managed use. It holds the
         /// dumped state of the object named by the BSTR argument.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(31194)]
         GuiCollection DumpState([MarshalAs(UnmanagedType.BStr)] string InnerObject);
         [DispId(32068)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig]
         void ShowContextMenu();
         /// <summary>
         /// FindById yields one GuiComponent for the given id, with Raise as an optional VARIANT.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(32029)]
-        [PreserveSig]
         [return: MarshalAs(UnmanagedType.Interface)]
         GuiComponent FindById([MarshalAs(UnmanagedType.BStr)] string Id, [MarshalAs(UnmanagedType.Struct), Optional] object Raise);
         /// <summary>
@@ -63,43 +58,36 @@ namespace AldaDex
         /// </summary>
         [DispId(32026)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig]
         [return: MarshalAs(UnmanagedType.Interface)]
         GuiComponent FindByName([MarshalAs(UnmanagedType.BStr)] string Name, [MarshalAs(UnmanagedType.BStr)] string Type);
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(32034)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig]
         GuiComponent FindByNameEx([MarshalAs(UnmanagedType.BStr)] string Name, int Type);
         /// <summary>
         /// The FindAll pair returns every match as a GuiComponentCollection rather than a single
         /// component.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(32035)]
         GuiComponentCollection FindAllByName([MarshalAs(UnmanagedType.BStr)] string Name, [MarshalAs(UnmanagedType.BStr)] string Type);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(32036)]
-        [PreserveSig]
         [return: MarshalAs(UnmanagedType.Interface)]
         GuiComponentCollection FindAllByNameEx([MarshalAs(UnmanagedType.BStr)] string Name, int Type);
         /// <summary>
         /// Context-menu items can be picked by function code, by displayed text, or by a position
         /// description. All three are passed as BSTRs under DispIds 34100 to 34102.
         /// </summary>
-        [PreserveSig]
         [DispId(34100)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void SelectContextMenuItem([MarshalAs(UnmanagedType.BStr)] string FunctionCode);
         [DispId(34101)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig]
         void SelectContextMenuItemByText([MarshalAs(UnmanagedType.BStr)] string Text);
         [DispId(34102)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig]
         void SelectContextMenuItemByPosition([MarshalAs(UnmanagedType.BStr)] string PositionDesc);
     }
 }

@@ -30,8 +30,8 @@ namespace AldaDex
         [DispId(-4)]
         object NewEnum { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-4)] get; }
         /// <summary>
-        /// Count and Length are separate getters with their own DispIds. Unlike the methods below,
-        /// getters carry no PreserveSig, so a failing HRESULT from them raises a COMException.
+        /// Count and Length are separate getters with their own DispIds. Like the methods below,
+        /// they raise a COMException when the COM object returns a failing HRESULT.
         /// </summary>
         [DispId(33100)]
         int Count { [DispId(33100), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
@@ -50,13 +50,11 @@ namespace AldaDex
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        [PreserveSig]
         [DispId(0)]
         object Item([MarshalAs(UnmanagedType.Struct)] object Index);
         /// <summary>
         /// ElementAt takes a plain int position, unlike Item's VARIANT key.
         /// </summary>
-        [PreserveSig]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(33102)]
@@ -65,7 +63,6 @@ namespace AldaDex
         /// Add passes the new element as a VARIANT and returns nothing.
         /// </summary>
         [DispId(33103)]
-        [PreserveSig]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void Add([MarshalAs(UnmanagedType.Struct)] object Item);
     }

@@ -25,7 +25,6 @@ namespace AldaDex
         /// <summary>
         /// SetFocus keeps DispId 32024, matching the other target interfaces.
         /// </summary>
-        [PreserveSig]
         [DispId(32024)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void SetFocus();
@@ -33,7 +32,6 @@ namespace AldaDex
         /// Visualize returns the control's bool reply. Its InnerObject VARIANT is optional and may
         /// be left out by C# callers.
         /// </summary>
-        [PreserveSig]
         [DispId(32039)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         bool Visualize(bool On, [MarshalAs(UnmanagedType.Struct), Optional] object InnerObject);
@@ -42,7 +40,6 @@ namespace AldaDex
         /// </summary>
         [DispId(31194)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig]
         [return: MarshalAs(UnmanagedType.Interface)]
         GuiCollection DumpState([MarshalAs(UnmanagedType.BStr)] string InnerObject);
         /// <summary>
@@ -51,14 +48,12 @@ namespace AldaDex
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(32068)]
-        [PreserveSig]
         void ShowContextMenu();
         /// <summary>
         /// FindById returns one GuiComponent, and Raise is an optional VARIANT.
         /// </summary>
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(32029)]
-        [PreserveSig]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         GuiComponent FindById([MarshalAs(UnmanagedType.BStr)] string Id, [MarshalAs(UnmanagedType.Struct), Optional] object Raise);
         /// <summary>
@@ -67,13 +62,11 @@ namespace AldaDex
         /// </summary>
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(32026)]
-        [PreserveSig]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         GuiComponent FindByName([MarshalAs(UnmanagedType.BStr)] string Name, [MarshalAs(UnmanagedType.BStr)] string Type);
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(32034)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig]
         GuiComponent FindByNameEx([MarshalAs(UnmanagedType.BStr)] string Name, int Type);
         /// <summary>
         /// The FindAll pair returns every match as a GuiComponentCollection, with the same
@@ -81,13 +74,11 @@ namespace AldaDex
         /// </summary>
         [DispId(32035)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig]
         [return: MarshalAs(UnmanagedType.Interface)]
         GuiComponentCollection FindAllByName([MarshalAs(UnmanagedType.BStr)] string Name, [MarshalAs(UnmanagedType.BStr)] string Type);
         [DispId(32036)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig]
         GuiComponentCollection FindAllByNameEx([MarshalAs(UnmanagedType.BStr)] string Name, int Type);
     }
 }

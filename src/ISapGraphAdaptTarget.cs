@@ -25,7 +25,6 @@ namespace AldaDex
         /// SetFocus uses DispId 32024, the same id as on the viewer and container interfaces.
         /// </summary>
         [DispId(32024)]
-        [PreserveSig]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void SetFocus();
         /// <summary>
@@ -34,7 +33,6 @@ namespace AldaDex
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(32039)]
-        [PreserveSig]
         bool Visualize(bool On, [MarshalAs(UnmanagedType.Struct), Optional] object InnerObject);
         /// <summary>
         /// DumpState takes the inner object as a BSTR and returns the state as a GuiCollection
@@ -42,7 +40,6 @@ namespace AldaDex
         /// </summary>
         [DispId(31194)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig]
         [return: MarshalAs(UnmanagedType.Interface)]
         GuiCollection DumpState([MarshalAs(UnmanagedType.BStr)] string InnerObject);
         /// <summary>
@@ -51,7 +48,6 @@ namespace AldaDex
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(32068)]
-        [PreserveSig]
         void ShowContextMenu();
         /// <summary>
         /// FindById returns a single GuiComponent, and the Raise VARIANT may be omitted.
@@ -59,21 +55,18 @@ namespace AldaDex
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(32029)]
-        [PreserveSig]
         GuiComponent FindById([MarshalAs(UnmanagedType.BStr)] string Id, [MarshalAs(UnmanagedType.Struct), Optional] object Raise);
         /// <summary>
         /// FindByName and FindByNameEx search the same way, with the type given as text in one and
         /// as an int in the other.
         /// </summary>
         [return: MarshalAs(UnmanagedType.Interface)]
-        [PreserveSig]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(32026)]
         GuiComponent FindByName([MarshalAs(UnmanagedType.BStr)] string Name, [MarshalAs(UnmanagedType.BStr)] string Type);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(32034)]
-        [PreserveSig]
         GuiComponent FindByNameEx([MarshalAs(UnmanagedType.BStr)] string Name, int Type);
         /// <summary>
         /// The FindAll variants return all matches in a GuiComponentCollection rather than the
@@ -81,11 +74,9 @@ namespace AldaDex
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        [PreserveSig]
         [DispId(32035)]
         GuiComponentCollection FindAllByName([MarshalAs(UnmanagedType.BStr)] string Name, [MarshalAs(UnmanagedType.BStr)] string Type);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [PreserveSig]
         [DispId(32036)]
         [return: MarshalAs(UnmanagedType.Interface)]
         GuiComponentCollection FindAllByNameEx([MarshalAs(UnmanagedType.BStr)] string Name, int Type);
@@ -94,10 +85,8 @@ namespace AldaDex
         /// picks one by its displayed text.
         /// </summary>
         [DispId(34100)]
-        [PreserveSig]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void SelectContextMenuItem([MarshalAs(UnmanagedType.BStr)] string FunctionCode);
-        [PreserveSig]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(34101)]
         void SelectContextMenuItemByText([MarshalAs(UnmanagedType.BStr)] string Text);
@@ -106,7 +95,6 @@ namespace AldaDex
         /// third key alongside code and text.
         /// </summary>
         [DispId(34102)]
-        [PreserveSig]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void SelectContextMenuItemByPosition([MarshalAs(UnmanagedType.BStr)] string PositionDesc);
     }

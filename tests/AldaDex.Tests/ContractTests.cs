@@ -54,6 +54,14 @@ namespace AldaDex.Tests
         }
 
         [Fact]
+        public void NoMemberOfADualInterfaceTakesTheHResultAsItsReturn()
+        {
+            var preserved = Types.Where(t => t.IsInterface && t.GetCustomAttribute<InterfaceTypeAttribute>()?.Value == ComInterfaceType.InterfaceIsDual)
+                .SelectMany(t => t.GetMethods().Where(m => m.MethodImplementationFlags.HasFlag(MethodImplAttributes.PreserveSig)).Select(m => $"{t.Name}.{m.Name}"));
+            Assert.Empty(preserved);
+        }
+
+        [Fact]
         public void NoTwoInterfacesShareAGuidUnlessOneJoinsTheOther()
         {
             var interfaces = Types.Where(t => t.IsInterface && t.IsImport);
