@@ -15,15 +15,15 @@ namespace AldaDex
 {
 
     /// <summary>
-    /// TypeLibType(4096) is TypeLibTypeFlags.FDispatchable and InterfaceType(2) is
-    /// ComInterfaceType.InterfaceIsIDispatch, so every call on this interface goes through
+    /// TypeLibTypeFlags.FDispatchable and ComInterfaceType.InterfaceIsIDispatch mark the interface
+    /// as dispatch-only, so every call on this interface goes through
     /// IDispatch::Invoke with the member's DispId instead of a vtable slot. ComImport marks the
     /// type as defined by the COM server, and the Guid is the IID the cast asks for. If the object
     /// does not support that IID, casting to this interface throws InvalidCastException.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short) (4096)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.InterfaceType(((short) (2)))]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.Guid("B35FC94B-528E-4C0C-A396-18A0B6DB1310")]
     public interface ISapMapTarget
     {
@@ -157,9 +157,9 @@ namespace AldaDex
     /// interface plus keyboard, window-state, screenshot, message-box and focus-navigation calls,
     /// and it has no context-menu members.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short) (4096)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.InterfaceType(((short) (2)))]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.Guid("BA48D1B4-F6E6-4ED9-9CAA-3C46F18161A5")]
     public interface ISapModalWindowTarget
     {
@@ -254,13 +254,13 @@ namespace AldaDex
         void SendVKey(int VKey);
 
         /// <summary>
-        /// TypeLibFunc(64) is TypeLibFuncFlags.FHidden, which hides MoveWindow from type-library
+        /// TypeLibFuncFlags.FHidden hides MoveWindow from type-library
         /// browsers without stopping normal calls. The four ints go in the order Left, Top, Width,
         /// Height, so MoveWindow(10, 20, 800, 600) sends 10 and 20 as the position values and 800
         /// and 600 as the size values.
         /// </summary>
         [System.Runtime.InteropServices.DispId(32407)]
-        [System.Runtime.InteropServices.TypeLibFunc(((short) (64)))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall|System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
         void MoveWindow(int Left, int Top, int Width, int Height);
 
@@ -392,9 +392,9 @@ namespace AldaDex
     /// DispIds and adds the two working-pane resize calls at its end, so code written against the
     /// modal members also works through this interface.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short) (4096)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.InterfaceType(((short) (2)))]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.Guid("B3588C87-D300-44F3-985C-C3E447DBF4C5")]
     public interface ISapMainWindowTarget
     {
@@ -488,7 +488,7 @@ namespace AldaDex
         /// </summary>
         [System.Runtime.InteropServices.DispId(32407)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall|System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
-        [System.Runtime.InteropServices.TypeLibFunc(((short) (64)))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void MoveWindow(int Left, int Top, int Width, int Height);
 
         /// <summary>
@@ -619,9 +619,9 @@ namespace AldaDex
     /// cannot look up child elements or send keys without first being cast to another interface it
     /// supports.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short) (4096)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.InterfaceType(((short) (2)))]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.Guid("D5967614-276A-4087-8B80-C911183E6470")]
     public interface ISapMessageWindowTarget
     {

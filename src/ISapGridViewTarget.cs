@@ -13,14 +13,14 @@ namespace AldaDex
     
     
     /// <summary>
-    /// InterfaceType(2) is ComInterfaceType.InterfaceIsIDispatch, so every call goes through
+    /// ComInterfaceType.InterfaceIsIDispatch means that every call goes through
     /// IDispatch.Invoke with the member's DispId. ComImport and the Guid tie this declaration to
     /// the interface in the type library, and casting the COM object to this interface queries for
     /// that Guid.
     /// </summary>
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [Guid("A1503395-673A-4C47-A6AD-610C031F9FBF")]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport()]
     public interface ISapGridViewTarget
     {

@@ -19,7 +19,7 @@ namespace AldaDex
     /// time.
     /// </summary>
     [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("E09CEC66-A6BA-4A4B-A918-B921DBAC3D75")]
-    [TypeLibType((short)4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface ISapWindowTarget
     {
         /// <summary>
@@ -89,7 +89,7 @@ namespace AldaDex
         /// Swapping them here would silently move or resize the window wrongly.
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        [DispId(32407), TypeLibFunc((short)64)]
+        [DispId(32407), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void MoveWindow(int Left, int Top, int Width, int Height);
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -173,7 +173,7 @@ namespace AldaDex
     /// This is the server's outgoing event interface, with each method being one notification. The
     /// delegates at the end of the namespace mirror these signatures parameter for parameter.
     /// </summary>
-    [ComImport, Guid("53404125-E1FF-45CD-B335-3001C7628E72"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short)4096)]
+    [ComImport, Guid("53404125-E1FF-45CD-B335-3001C7628E72"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _DsapfewseEvents
     {
         /// <summary>
@@ -207,7 +207,7 @@ namespace AldaDex
     /// This interface holds no window-state, key or screenshot members; beyond the shared ones it
     /// adds only ShowContextMenu.
     /// </summary>
-    [ComImport, TypeLibType((short)4096), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("57444F57-428E-4013-AAD9-5AAAB3BC1858")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("57444F57-428E-4013-AAD9-5AAAB3BC1858")]
     public interface ISapVContainerTarget
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -261,7 +261,7 @@ namespace AldaDex
     /// The file members share an int handle protocol: OpenFile yields the int that CloseFile, Write
     /// and WriteLine take as File.
     /// </summary>
-    [ComImport, Guid("CA4EBB1B-DDE1-443D-A3EB-A8ACEC1C688F"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short)4096)]
+    [ComImport, Guid("CA4EBB1B-DDE1-443D-A3EB-A8ACEC1C688F"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface ISapUtils
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

@@ -23,7 +23,7 @@ namespace AldaDex
     [ComImport]
     [Guid("9492FB11-F4BD-4242-8281-AA44895F323A")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType((short)0x1000)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface ISapApoGridTarget
     {
         /// <summary>
@@ -253,7 +253,7 @@ namespace AldaDex
     [ComImport]
     [Guid("F48E415D-82C1-44C8-94BB-420449D57D64")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType((short)0x1000)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface ISapBarChartTarget
     {
         [DispId(32024)]
@@ -355,7 +355,7 @@ namespace AldaDex
     [ComImport]
     [Guid("082F3354-80CE-4214-9785-F490869B5556")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType((short)0x1000)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface ISapBoxTarget
     {
         [DispId(32024)]
@@ -382,7 +382,7 @@ namespace AldaDex
     [ComImport]
     [Guid("BF2795AC-C5F1-48FC-B23C-0511A76230F5")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType((short)0x1000)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface ISapButtonTarget
     {
         [DispId(32024)]
@@ -418,7 +418,7 @@ namespace AldaDex
     [ComImport]
     [Guid("ADBF2FF4-30C0-45D8-A704-A4405C024237")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType((short)0x1000)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface ISapCTextField
     {
         [DispId(32024)]

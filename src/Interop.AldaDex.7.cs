@@ -15,15 +15,15 @@ namespace AldaDex
 {
     /// <summary>
     /// ComImport with this Guid means the type is never created with new; a COM object is cast to
-    /// it, and the runtime queries for this IID. InterfaceType 2 is
+    /// it, and the runtime queries for this IID. The interface type is
     /// ComInterfaceType.InterfaceIsIDispatch, so each call is routed through IDispatch::Invoke by
     /// its DispId. The order of members here has no effect, but changing a DispId sends the call to
-    /// a different server member. TypeLibType 4096 is the FDispatchable flag.
+    /// a different server member.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.InterfaceType((short) 2)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.Guid("E49DEE61-310E-4953-9E06-802B5151431D")]
-    [System.Runtime.InteropServices.TypeLibType((short) 4096)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ISapNetChartTarget
     {
         
@@ -206,9 +206,9 @@ namespace AldaDex
     /// document calls under DispIds 1 to 6, three of which take a leading int Cookie.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.InterfaceType((short) 2)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.Guid("12410AAB-9FA1-4DDA-88DF-5143AA7419ED")]
-    [System.Runtime.InteropServices.TypeLibType((short) 4096)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ISapOfficeIntegration
     {
         
@@ -435,9 +435,9 @@ namespace AldaDex
     /// for children through it.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.InterfaceType((short) 2)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.Guid("B728044E-E7EA-4D99-A696-14FC5B0A51BF")]
-    [System.Runtime.InteropServices.TypeLibType((short) 4096)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ISapOkCodeFieldTarget
     {
         
@@ -500,9 +500,9 @@ namespace AldaDex
     /// sends or reads field text.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.InterfaceType((short) 2)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.Guid("A58C6193-8299-4B83-B9E8-0B301E3EAF43")]
-    [System.Runtime.InteropServices.TypeLibType((short) 4096)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ISapPasswordField
     {
         
@@ -552,9 +552,9 @@ namespace AldaDex
     /// mouse-style calls under DispIds 1 to 7. Five of those seven take an x and y pair.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.InterfaceType((short) 2)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.Guid("C22125C1-386F-4927-87AC-F6C6722F5022")]
-    [System.Runtime.InteropServices.TypeLibType((short) 4096)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ISapPictureTarget
     {
         
