@@ -88,7 +88,7 @@ namespace AldaDex.Tests
             events.StartRequest += kept.Add;
             events.StartRequest -= toRemove;
             var session = (GuiSession)Handlers.Sample(typeof(GuiSession), 0);
-            server.Fire(514, session);
+            server.Fire((int)GuiEventType.SapSessionStartRequestEvent, session);
             Assert.Empty(removed);
             Assert.Equal(new[] { session }, kept);
             Assert.Single(server.Sinks);

@@ -9,8 +9,8 @@ using static AldaDex.GuiMagicDispIDs;
 
 namespace AldaDex.Tests
 {
-    /// <summary>Jobs 3 and 4: driving a session, and the session's events.</summary>
-    public class SessionJobTests : SessionTest
+    /// <summary>Driving a session, and the session's events.</summary>
+    public class SessionTests : SessionTestBase
     {
         [Fact]
         public void DrivesASession()

@@ -6,8 +6,8 @@ using static AldaDex.GuiMagicDispIDs;
 
 namespace AldaDex.Tests
 {
-    /// <summary>Jobs 8 to 16: fields, buttons, menus and bars, tabs, tables, grids, editors, charts and the utilities.</summary>
-    public class ControlJobTests : SessionTest
+    /// <summary>Fields, buttons, menus and bars, tabs, tables, grids, editors, charts and the utilities.</summary>
+    public class ControlTests : SessionTestBase
     {
         [Fact]
         public void DrivesTheInputFields()

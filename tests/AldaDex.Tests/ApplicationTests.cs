@@ -6,8 +6,8 @@ using static AldaDex.GuiMagicDispIDs;
 
 namespace AldaDex.Tests
 {
-    /// <summary>Jobs 1 and 2: connections from the application, and the application's events.</summary>
-    public class ApplicationJobTests : SessionTest
+    /// <summary>Connections from the application, and the application's events.</summary>
+    public class ApplicationTests : SessionTestBase
     {
         [Fact]
         public void OpensConnectionsAndServesTheApplicationsCalls()

@@ -7,8 +7,8 @@ using static AldaDex.GuiMagicDispIDs;
 
 namespace AldaDex.Tests
 {
-    /// <summary>Jobs 5, 6 and 7: windows, containers and searches, collections and enumeration.</summary>
-    public class ContainerJobTests : SessionTest
+    /// <summary>Windows, containers and searches, collections and enumeration.</summary>
+    public class ContainerTests : SessionTestBase
     {
         [Fact]
         public void DrivesTheWindows()

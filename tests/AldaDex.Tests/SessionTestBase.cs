@@ -10,14 +10,14 @@ namespace AldaDex.Tests
     /// A session on the stand-in scripting server, opened as a caller opens one, and what the
     /// server received.
     /// </summary>
-    public abstract class SessionTest
+    public abstract class SessionTestBase
     {
         protected const string SessionId = "/app/con[0]/ses[0]";
         protected readonly Engine Engine = Engine.Start();
         protected readonly GuiApplication Application;
         protected readonly GuiSession Session;
 
-        protected SessionTest()
+        protected SessionTestBase()
         {
             Application = Engine.Application;
             Application.OpenConnection("Test");
