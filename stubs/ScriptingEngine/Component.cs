@@ -128,7 +128,7 @@ namespace ScriptingEngine
                     // The stand-in has no layout: every point lies on the session's windows.
                     return Collection(typeof(GuiCollection), member, Descendants.Where(c => c.Name.StartsWith("wnd[") && c.Id == Id + "/" + c.Name).Select(c => c.Proxy));
                 case (int)GuiMagicDispIDs.GuiDispIDGCDumpState:
-                    return Collection(typeof(GuiCollection), member, engine.Journal.Where(c => c.Id == Id).Select(c => (object)c.ToString()));
+                    return Collection(typeof(GuiCollection), member, engine.Journal.Where(c => c.Id == Id).Select(c => c.ToString()));
                 case (int)GuiMagicDispIDs.GuiDispIDEngCrColl:
                     return Collection(typeof(GuiCollection), member, Enumerable.Empty<object>());
                 case (int)GuiMagicDispIDs.GuiDispIDEngOpenCon:
